@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using AngleSharp.Dom;
 using Microsoft.CSharp.RuntimeBinder;
 using Newtonsoft.Json;
-using Obsalin.Plugin.BuscainmobiliariasCom;
 using Obsalin.Core;
 using Binder = Microsoft.CSharp.RuntimeBinder.Binder;
 

@@ -1,5 +1,4 @@
 using Obsalin.Shared.Models;
-using Serenity.Services;
 
 namespace Obsalin
 {

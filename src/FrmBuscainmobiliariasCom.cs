@@ -1,15 +1,15 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Timers;
 using System.Windows.Forms;
 
-using Serenity;
 using Sunny.UI;
-using SunnyUI.Common;
-using Serenity.Services;
 using Microsoft.Web.WebView2.Core;
-using WebView2.DevTools.Dom;
 using AngleSharp.Html.Parser;
+using Newtonsoft.Json;
+using Obsalin.Core;
 
 namespace Obsalin
 {
@@ -87,6 +87,108 @@ namespace Obsalin
         void goProses()
         {
             Progres.Value += 1;
+        }
+
+        public AppSession Session;
+        private readonly string SessionFile;
+
+        public FrmBuscainmobiliariasCom(Account account, object frmMenu)
+        {
+            InitializeComponent();
+            SessionFile = Path.Combine(Environment.CurrentDirectory, $"{account.Code}_{account.Id}.json");
+            Session = File.Exists(SessionFile)
+                ? JsonConvert.DeserializeObject<AppSession>(File.ReadAllText(SessionFile))
+                : new AppSession(account.Code, account.Name, new AppSettings());
+            Result.Datas = Session.Results;
+            BtnContinue.Visible = Session.LastProcess == "Search";
+        }
+
+        public void Start() => StartNew();
+
+        public void ResetCount()
+        {
+            Session.JmlInsert = 0;
+            Session.JmlUpdate = 0;
+            Session.JmlIgnored = 0;
+        }
+
+        async void GetDetail()
+        {
+            var random = new Random();
+            Progres.Maximum = Session.Targets.Count;
+            Progres.Value = 0;
+
+            for (var i = 0; i < Session.Targets.Count && Session.IsProcessing; i++)
+            {
+                if (i > 0) await Task.Delay(random.Next(Session.Cfg.IntervalDetailMin, Session.Cfg.IntervalDetailMax + 1) * 1000);
+
+                var target = Session.Targets[i];
+                try
+                {
+                    goDetail();
+                    Waiting.Visible = true;
+                    TimerWaiting.Start();
+                    var html = await Browser.LoadHtml(target.Url);
+                    getData();
+
+                    var page = new HtmlParser().ParseDocument(html);
+                    var lead = new Lead
+                    {
+                        Id = target.Id,
+                        Name = page.QuerySelector("h1")?.TextContent.Trim(),
+                        Phone = page.QuerySelector("a[href^='tel:']")?.TextContent.Trim(),
+                        Url = target.Url
+                    };
+
+                    if (string.IsNullOrEmpty(lead.Phone) && Session.Cfg.IsSaveOnlyHasPhone)
+                    {
+                        Session.JmlIgnored++;
+                    }
+                    else if (Session.ListIds.Contains(target.Id))
+                    {
+                        Result.Datas.RemoveAll(x => x.Id == target.Id);
+                        Result.Datas.Add(lead);
+                        Session.JmlUpdate++;
+                    }
+                    else
+                    {
+                        Session.ListIds.Add(target.Id);
+                        Result.Datas.Add(lead);
+                        Session.JmlInsert++;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    getData();
+                    App.Debug("Err:" + ex.Message, "FrmBuscainmobiliariasCom:" + "GetDetail");
+                }
+
+                goProses();
+            }
+
+            ProcessDone();
+        }
+
+        void SaveSession(bool running)
+        {
+            Session.SetData(Result.Datas, Session.Logs);
+            if (!running) Session.LastProcess = "";
+            File.WriteAllText(SessionFile, JsonConvert.SerializeObject(Session, Formatting.Indented));
+        }
+
+        private void timerSaveSetting_Tick(object sender, EventArgs e) => SaveSession(true);
+
+        private void BtnProses_Click(object sender, EventArgs e)
+        {
+            if (Session.IsProcessing) Session.IsProcessing = false;
+            else StartNew();
+        }
+
+        private void BtnContinue_Click(object sender, EventArgs e) => StartNew();
+
+        private void BtnOtherOptions_Click(object sender, EventArgs e)
+        {
+            using (var frm = new FrmBuscainmobiliariasComSetting(Session)) frm.ShowDialog();
         }
 
         public static string lafa1llbcla30cbl14dd2b6c2c38c9b5() => "l967fa68f7le6b4044l4fe9c3fae31f2";
