@@ -8,7 +8,7 @@ using Obsalin;
 using Obsalin.Core;
 using Xunit;
 
-// The windows share one message loop thread at a time, and the session file lives in the working folder.
+// The tests share the working folder (the session file lives there) and the windows' message loop: one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>Does the host's part for a test: an account's plug-in in a fresh working folder.</summary>
