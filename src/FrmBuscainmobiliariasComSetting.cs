@@ -91,7 +91,9 @@ namespace Obsalin
             FilterPhoneInitial.Text = cfg.FilterPhoneInitial;
             PhoneFormat.SelectedIndex = PhoneFormat.FindStringExact(cfg.PhoneFormat);
 
-            if (!string.IsNullOrEmpty(cfg.Password)) Password.Text = cfg.Password.DecryptRSA("aprj/rxicx4SPi6DePV4atHbV8H3aS8dFu7m+AI+1+9ugO7Z632F08bl5552aLh7h8PNQRjFVJJ+imlG6VBEz0c3TYQcSbHdOCea2pNs9DHX1Ejq3ycjWVkm05yDUFQxPsaA/WuzGieBmGEVdf8R/BoK+YqyOSFzwZ1Z2HRDBNJnvYSO8foq4/c7CHSn7WWTj4Hx1EEEVzjyY72IKgHI2Mo0luQ2RJUii8WzclraFV5l7nT3E7OIkRNzDdkIDkpC1iPESAMPWHLknqPq6dNN8pPoO80in7c0myh65QjKTWwVXsacDgbM5bW7q5KYBBlMmeKjiODutoUrvsMMhgTsRDY==");
+            // The key that decrypts the saved password is not built into the program: the deployer sets it.
+            var passwordKey = Environment.GetEnvironmentVariable("BUSCAINMOBILIARIAS_PASSWORD_KEY");
+            if (!string.IsNullOrEmpty(cfg.Password) && !string.IsNullOrEmpty(passwordKey)) Password.Text = cfg.Password.DecryptRSA(passwordKey);
             IsSaveOnlyHasPhone.Checked = cfg.IsSaveOnlyHasPhone;
 
             IntervalListMin.Text = cfg.IntervalListMin.ToString();
@@ -121,7 +123,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.Text = Current.IsSaveOnlyHasPhone;
 
             LblInterval.Text = Current.Interval;
-            LblIntervalList.Text = Current.GetDetail;
+            LblIntervalList.Text = Current.GetList;
             LblIntervalNextPage.Text = Current.NextPage;
             LblIntervalDetail.Text = Current.GetDetail;
 

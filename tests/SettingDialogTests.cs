@@ -34,15 +34,20 @@ public class SettingDialogTests
     [Fact]
     public void ShowsTheSessionsSettings()
     {
-        var plugin = Host.Open("{Cfg:{Username:'ana', IsSaveOnlyHasPhone:true, IntervalDetailMin:3, IntervalDetailMax:9, " +
+        var plugin = Host.Open("{Cfg:{Username:'ana', Password:'c2VjcmV0', IsSaveOnlyHasPhone:true, IntervalDetailMin:3, IntervalDetailMax:9, " +
                                "PhoneFormat:'Mexico [+52]', FilterUrls:'*ads*'}}");
 
+        // No password key is set: the saved password stays hidden.
         WithOptions(plugin, dialog =>
         {
-            Assert.Equal(new[] { "ana", "3", "9", "Mexico [+52]", "*ads*" },
-                new[] { "Username", "IntervalDetailMin", "IntervalDetailMax", "PhoneFormat", "FilterUrls" }.Select(c => Text(dialog, c)));
+            Assert.Equal(new[] { "ana", "", "3", "9", "Mexico [+52]", "*ads*" },
+                new[] { "Username", "Password", "IntervalDetailMin", "IntervalDetailMax", "PhoneFormat", "FilterUrls" }.Select(c => Text(dialog, c)));
             Assert.True(Host.Field<CheckBox>(dialog, "IsSaveOnlyHasPhone").Checked);
         });
+
+        Environment.SetEnvironmentVariable("BUSCAINMOBILIARIAS_PASSWORD_KEY", "key");
+        try { WithOptions(plugin, dialog => Assert.Equal("c2VjcmV0", Text(dialog, "Password"))); }
+        finally { Environment.SetEnvironmentVariable("BUSCAINMOBILIARIAS_PASSWORD_KEY", null); }
     }
 
     [Fact]
