@@ -33,6 +33,7 @@ namespace Obsalin
         public string IsSaveOnlyHasPhone { get; set; } = "Save only leads that have a phone";
         public string Interval { get; set; } = "Interval";
         public string GetDetail { get; set; } = "Get detail";
+        public string GetList { get; set; } = "Get list";
         public string NextPage { get; set; } = "Next page";
         public string Seconds { get; set; } = "seconds";
         public string FilterBlockedUrls { get; set; } = "Blocked URLs";
