@@ -1,12 +1,9 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using AngleSharp.Dom;
-using Microsoft.CSharp.RuntimeBinder;
 using Newtonsoft.Json;
 using Obsalin.Core;
-using Binder = Microsoft.CSharp.RuntimeBinder.Binder;
 
 // ReSharper disable InconsistentNaming
 
@@ -30,7 +27,7 @@ namespace Obsalin
             FrmTemplate = new(account, frmMenu, FrmPlugin);
         }
         
-        public string Name() => $"{Account.Code}{"­"}{Account.Id}";
+        public string Name() => $"{Account.Code}\u00AD{Account.Id}";
 
         public FrmTemplate PluginForm() => FrmTemplate;
 
@@ -40,7 +37,7 @@ namespace Obsalin
             {
                 FrmPlugin.Start();
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 throw;
             }
