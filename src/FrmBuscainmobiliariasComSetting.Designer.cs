@@ -310,7 +310,7 @@ namespace Obsalin
             this.Controls.Add(this.Tab1);
             this.Name = "FrmBuscainmobiliariasComSetting";
             this.Text = "Options";
-            this.Load += new System.EventHandler(this.FrmZooplaCoUkSetting_Load);
+            this.Load += new System.EventHandler(this.FrmBuscainmobiliariasComSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabFilters.ResumeLayout(false);

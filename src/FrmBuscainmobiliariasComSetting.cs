@@ -61,7 +61,7 @@ namespace Obsalin
             Session.Cfg.PhoneFormat = PhoneFormat.Text;
             if (SdhInit) SetFilterPhoneInitial();
         }
-        private void FrmZooplaCoUkSetting_Load(object sender, EventArgs e)
+        private void FrmBuscainmobiliariasComSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
             SdhInit = true;
@@ -137,7 +137,7 @@ namespace Obsalin
 
         public void SetFilterPhoneInitial()
         {
-            var error = "";
+            var info = "";
 
             try
             {
@@ -160,7 +160,7 @@ namespace Obsalin
                             listPhones.Add(phoneFormat + phone + "◦");
                         }
 
-                        error = string.Join("[♦] ", listPhones);
+                        info = string.Join("[♦] ", listPhones);
                     }
                 }
             }
@@ -169,7 +169,7 @@ namespace Obsalin
                 App.Debug("Err:" + ex.Message, "FrmBuscainmobiliariasComSetting:" + "SetFilterPhoneInitial");
             }
 
-            FilterPhoneInitialInfo.Text = error + "\r\nⓘ" + BaseConfig<CT>.Current.PhoneInitial;
+            FilterPhoneInitialInfo.Text = info + "\r\nⓘ" + BaseConfig<CT>.Current.PhoneInitial;
         }
 
         protected override void Dispose(bool disposing)
